@@ -32,6 +32,10 @@ while ((line = Console.ReadLine()) != null)
     {
         Time.deltaTime = value;
     }
+    else if (words[0] == "rotateRight" || words[0] == "rotateLeft")
+    {
+        turntable.SendMessage(words[0]);
+    }
     else if (Enum.TryParse(words[0], out KeyCode key))
     {
         Input.keysDown.Add(key);

@@ -55,13 +55,13 @@ public class ObjectRotate : MonoBehaviour {
 
     void rotateRight()
     {
-        // Flips the spin direction each call.
-        speed = speed * -1;
+        // Spins the model right: the speed turns negative, same size.
+        speed = -Mathf.Abs(speed);
     }
 
     void rotateLeft()
     {
-        speed = speed * 1;
+        speed = Mathf.Abs(speed);
     }
 
 }

@@ -90,6 +90,7 @@ namespace UnityEngine
     public static class Mathf
     {
         public static float Clamp(float value, float min, float max) => System.Math.Clamp(value, min, max);
+        public static float Abs(float value) => System.Math.Abs(value);
     }
 }
 
