@@ -37,6 +37,7 @@ public class ObjectRotate : MonoBehaviour {
             // Without a touch the model spins at speed degrees per second; a negative speed spins
             // the other way.
             transform.Rotate(new Vector3(0f, speed * Time.deltaTime, 0f));
+            x = transform.rotation.eulerAngles.y;
         }
 
 	}
